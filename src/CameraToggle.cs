@@ -4,9 +4,6 @@ public class CameraToggle : UnityEngine.MonoBehaviour
 	public UnityEngine.GameObject cam01;
 	public UnityEngine.GameObject cam02;
 	public object check;
-	public CameraToggle()
-	{
-	}
 	public virtual void Start()
 	{
 		cam01.gameObject.active = true;
@@ -34,8 +31,5 @@ public class CameraToggle : UnityEngine.MonoBehaviour
 			check = !Boo.Lang.Runtime.RuntimeServices.ToBool(check);
 		}
 		return;
-	}
-	public virtual void Main()
-	{
 	}
 }
