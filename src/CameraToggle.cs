@@ -9,7 +9,6 @@ public class CameraToggle : UnityEngine.MonoBehaviour
 		cam01.gameObject.active = true;
 		cam02.gameObject.active = false;
 		check = true;
-		return;
 	}
 	public virtual void Update()
 	{
@@ -30,6 +29,5 @@ public class CameraToggle : UnityEngine.MonoBehaviour
 			}
 			check = !Boo.Lang.Runtime.RuntimeServices.ToBool(check);
 		}
-		return;
 	}
 }
